@@ -74,6 +74,12 @@ internal class FastObjectFactory_app_web_mktx1tlj {
     private static object Create_ASP__Page_Views_Home_EmployeementInfo_cshtml() {
         return new ASP._Page_Views_Home_EmployeementInfo_cshtml();
     }
+    private static object Create_ASP__Page_Views_Shared__Layout_cshtml() {
+        return new ASP._Page_Views_Shared__Layout_cshtml();
+    }
+    private static object Create_ASP__Page_Views__ViewStart_cshtml() {
+        return new ASP._Page_Views__ViewStart_cshtml();
+    }
 }
 }
 

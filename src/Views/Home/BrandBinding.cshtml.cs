@@ -15,7 +15,7 @@ namespace ASP
     using System.Web.WebPages;
 
     #line 1 "C:/Source/View/Admin/MiviVik/Views/Home/BrandBinding.cshtml"
-    using MiviVik.ViewModel;
+    using CameraOnRent.ViewModel;
     
     #line default
     #line hidden

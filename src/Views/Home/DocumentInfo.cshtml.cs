@@ -355,7 +355,7 @@ WriteLiteral(" value=\"\"");
 
 WriteLiteral(">Select Document Type</option>\r\n");
 
-            if (this.Model.AddressProofType == 1)
+            if (this.Model.IdProofType == 1)
             {
 
 WriteLiteral("                            <option");
@@ -380,7 +380,7 @@ WriteLiteral(">Aadhar</option>\r\n");
 WriteLiteral("                        ");
 
 
-                         if (this.Model.AddressProofType == 2)
+                         if (this.Model.IdProofType == 2)
                         {
 
 WriteLiteral("                            <option");
@@ -406,7 +406,7 @@ WriteLiteral(">Voter Id</option>\r\n");
 WriteLiteral("                        ");
 
 
-                         if (this.Model.AddressProofType == 3)
+                         if (this.Model.IdProofType == 3)
                         {
 
 WriteLiteral("                            <option");

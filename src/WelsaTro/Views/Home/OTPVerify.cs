@@ -80,7 +80,9 @@ WriteLiteral(" />\r\n                        <div class=\"verification-code--inp
 
     DefineSection("scripts", () => {
         WriteLiteral("\r\n    <script>\r\n        $(document).ready(function () {\r\n\r\n" +
-"            $(\"#btnVerifyOtp\").click(function () {\r\n\r\n            })\r\n\r\n" +
+"            $(\"#btnVerifyOtp\").click(function () {\r\n" +
+"                window.location.href = \"/Home/VerifyEmail/\" + $(\"#hdnCustomerId\").val() + \"?otp=\" + encodeURIComponent($(\"#txtOtp\").val());\r\n" +
+"            })\r\n\r\n" +
 "        });\r\n    </script>\r\n");
     }
     );

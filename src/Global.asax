@@ -1,0 +1,1 @@
+<%@ Application Inherits="CameraOnRent.MvcApplication" Language="C#" %>

@@ -1,0 +1,6 @@
+namespace CameraOnRent.ViewModel
+{
+    public class Brand
+    {
+    }
+}

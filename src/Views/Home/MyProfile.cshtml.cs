@@ -1,0 +1,28 @@
+namespace ASP {
+    using System.Web.Mvc.Html;
+    
+    public class _Page_Views_Home_MyProfile_cshtml : System.Web.Mvc.WebViewPage<object> {
+        
+        public _Page_Views_Home_MyProfile_cshtml() {
+        }
+        
+        protected global_asax ApplicationInstance {
+            get {
+                return ((global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+        
+        public override void Execute() {
+            
+ ViewBag.Title = "MyProfile";
+
+WriteLiteral("\r\n<!--Page Banner Section Start-->\r\n<div class=\"section section-wide\">\r\n    <div class=\"container-fluid\">\r\n" +
+"        <div class=\"page-banner\">\r\n            <div class=\"container\">\r\n" +
+"                <h2 class=\"page-title\">MyProfile</h2>\r\n            </div>\r\n        </div>\r\n" +
+"    </div>\r\n</div>\r\n<!--Page Banner Section End-->\r\n");
+
+Write(Html.Action("DocumentInfo"));
+
+        }
+    }
+}
