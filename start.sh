@@ -42,7 +42,7 @@ fi
 sql() { runuser -u postgres -- psql -qAt -c "$1"; }
 [ -n "$(sql "SELECT 1 FROM pg_roles WHERE rolname = 'cameraonrent'")" ] || sql "CREATE ROLE cameraonrent LOGIN PASSWORD 'cameraonrent'"
 [ -n "$(sql "SELECT 1 FROM pg_database WHERE datname = 'cameraonrent'")" ] || sql "CREATE DATABASE cameraonrent OWNER cameraonrent"
-PGPASSWORD=cameraonrent psql -q -h 127.0.0.1 -U cameraonrent -d cameraonrent -v ON_ERROR_STOP=1 -f db/schema.sql
+PGPASSWORD=cameraonrent PGOPTIONS=--client-min-messages=warning psql -q -h 127.0.0.1 -U cameraonrent -d cameraonrent -v ON_ERROR_STOP=1 -f db/schema.sql
 
 # the site (a new start picks up the new build), the mail stand-in, the web front
 [ -f "$run/fastcgi.pid" ] && kill -- -"$(cat "$run/fastcgi.pid")" 2>/dev/null && sleep 1
