@@ -1,7 +1,9 @@
+CREATE EXTENSION IF NOT EXISTS pgcrypto;
+
 CREATE TABLE IF NOT EXISTS Customer (
     CustomerId serial PRIMARY KEY,
     EmailId varchar(256) NOT NULL UNIQUE,
-    Password varchar(256) NOT NULL,
+    Password varchar(256) NOT NULL, -- crypt(password, gen_salt('bf'))
     Otp varchar(6),
     IsEmailVerified boolean NOT NULL DEFAULT FALSE,
     AddressProofType int,

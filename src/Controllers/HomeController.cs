@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Net.Mail;
+using System.Security.Cryptography;
+using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using CameraOnRent.Helper;
@@ -38,11 +40,11 @@ namespace CameraOnRent
         [HttpPost]
         public ActionResult LoginUser(string EmailId, string Password, string ReturnUrl)
         {
-            var customerId = Db.Scalar("SELECT CustomerId FROM Customer WHERE EmailId = @p0 AND Password = @p1", EmailId, Password);
+            var customerId = Db.Scalar("SELECT CustomerId FROM Customer WHERE EmailId = @p0 AND Password = crypt(@p1, Password)", EmailId, Password);
             if (customerId == null)
                 return Json(new { Status = false, Message = "The email address or password is wrong." });
             FormsAuthentication.SetAuthCookie(customerId.ToString(), false);
-            return Json(new { Status = true, Message = "You are logged in.", RedirectUrl = string.IsNullOrEmpty(ReturnUrl) ? "/" : ReturnUrl });
+            return Json(new { Status = true, Message = "You are logged in.", RedirectUrl = Url.IsLocalUrl(ReturnUrl) ? ReturnUrl : "/" });
         }
 
         public ActionResult OTPVerify(int id)
@@ -54,7 +56,10 @@ namespace CameraOnRent
         [HttpPost]
         public ActionResult ResendOtp(int CustomerId)
         {
-            var otp = new Random().Next(1000000).ToString("D6");
+            var bytes = new byte[4];
+            using (var random = RandomNumberGenerator.Create())
+                random.GetBytes(bytes);
+            var otp = (BitConverter.ToUInt32(bytes, 0) % 1000000).ToString("D6");
             var emailId = (string)Db.Scalar("UPDATE Customer SET Otp = @p1 WHERE CustomerId = @p0 RETURNING EmailId", CustomerId, otp);
             if (emailId == null)
                 return Json(new { Status = false, Message = "There is no such customer." });
@@ -95,13 +100,17 @@ namespace CameraOnRent
 
         private int CustomerId => int.Parse(User.Identity.Name);
 
-        // Stores the uploaded image under ~/Uploads/{customer id}/ and returns its URL, or null when none is uploaded.
+        // Stores the uploaded image under ~/Uploads/{customer id}/ and returns its URL, or null when none is uploaded;
+        // a file that is not an image is refused.
         private string Upload(string name)
         {
             var file = Request.Files[name];
             if (file == null || file.ContentLength == 0)
                 return null;
-            var url = "/Uploads/" + CustomerId + "/" + name + DateTime.Now.Ticks + Path.GetExtension(file.FileName);
+            var extension = Path.GetExtension(file.FileName).ToLowerInvariant();
+            if (Array.IndexOf(new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, extension) < 0)
+                throw new HttpException(400, "Only image files can be uploaded.");
+            var url = "/Uploads/" + CustomerId + "/" + name + DateTime.Now.Ticks + extension;
             Directory.CreateDirectory(Server.MapPath("~/Uploads/" + CustomerId));
             file.SaveAs(Server.MapPath("~" + url));
             return url;

@@ -66,5 +66,17 @@ namespace CameraOnRent.Tests
             Assert.Contains("value=\"A-43\"", documents);
             Assert.Contains("<img src=\"" + url + "\"", documents);
         }
+
+        [Fact]
+        public async Task AFileThatIsNotAnImageIsRefused()
+        {
+            await SignIn();
+            var form = new MultipartFormDataContent
+            {
+                { new StringContent("A-44"), "AddressProofNumber" }, { new StringContent("<b>page</b>"), "IdProofFrontImage", "page.html" }
+            };
+            Assert.Equal(HttpStatusCode.BadRequest, (await site.Client.PostAsync("/Home/SaveDocuments", form)).StatusCode);
+            Assert.DoesNotContain("value=\"A-44\"", await site.Get("/Home/DocumentInfo"));
+        }
     }
 }

@@ -16,6 +16,7 @@ namespace CameraOnRent.Tests
             Assert.True(answer.GetProperty("Status").GetBoolean());
             Assert.Equal("/Home/About", answer.GetProperty("RedirectUrl").GetString());
             Assert.Equal(HttpStatusCode.OK, (await site.Client.GetAsync("/Home/MyProfile")).StatusCode);
+            Assert.Equal("/", (await site.Login(customer.Email, "right-password", "https://evil.example/")).GetProperty("RedirectUrl").GetString());
         }
 
         [Fact]

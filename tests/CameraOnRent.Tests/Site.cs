@@ -38,7 +38,7 @@ namespace CameraOnRent.Tests
         public static (int Id, string Email) NewCustomer(string password = "secret")
         {
             var email = "test-" + Guid.NewGuid().ToString("N") + "@lenshire.example";
-            return ((int)Sql("INSERT INTO Customer (EmailId, Password) VALUES ($1, $2) RETURNING CustomerId", email, password), email);
+            return ((int)Sql("INSERT INTO Customer (EmailId, Password) VALUES ($1, crypt($2, gen_salt('bf'))) RETURNING CustomerId", email, password), email);
         }
 
         public async Task<JsonElement> Post(string path, HttpContent content)
