@@ -14,7 +14,7 @@ namespace ASP
     using System.Web.UI;
     using System.Web.WebPages;
 
-    #line 1 "C:/Source/View/Admin/MiviVik/Views/Home/BrandBinding.cshtml"
+    #line 1 "..\..\Views\Home\BrandBinding.cshtml"
     using CameraOnRent.ViewModel;
     
     #line default
@@ -36,7 +36,7 @@ namespace ASP
         public override void Execute()
         {
             
-            #line 3 "C:/Source/View/Admin/MiviVik/Views/Home/BrandBinding.cshtml"
+            #line 3 "..\..\Views\Home\BrandBinding.cshtml"
   
                 Layout = null;
             
